@@ -641,5 +641,96 @@ namespace SyvaVex.Net.SyvaVex.EntityServices
 			entity.MessageRecipientType = null;
 		}
 	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.MessageStatusTypes")]
+	public partial class MessageStatusType : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _MessageStatusTypeID;
+		
+		private EntitySet<MessageRecipient> _MessageRecipients;
+		
+    #region Extensibility Method Definitions
+    partial void OnLoaded();
+    partial void OnValidate(System.Data.Linq.ChangeAction action);
+    partial void OnCreated();
+    partial void OnMessageStatusTypeIDChanging(int value);
+    partial void OnMessageStatusTypeIDChanged();
+    #endregion
+		
+
+		public MessageStatusType()
+		{
+			this._MessageRecipients = new EntitySet<MessageRecipient>(new Action<MessageRecipient>(this.attach_MessageRecipients), new Action<MessageRecipient>(this.detach_MessageRecipients));
+			OnCreated();
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MessageStatusTypeID", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int MessageStatusTypeID
+		{
+			get
+			{
+				return this._MessageStatusTypeID;
+			}
+			set
+			{
+				if ((this._MessageStatusTypeID != value))
+				{
+					this.OnMessageStatusTypeIDChanging(value);
+					this.SendPropertyChanging();
+					this._MessageStatusTypeID = value;
+					this.SendPropertyChanged("MessageStatusTypeID");
+					this.OnMessageStatusTypeIDChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="MessageStatusType_MessageRecipient", Storage="_MessageRecipients", ThisKey="MessageStatusTypeID", OtherKey="MessageStatusTypeID")]
+		public EntitySet<MessageRecipient> MessageRecipients
+		{
+			get
+			{
+				return this._MessageRecipients;
+			}
+			set
+			{
+				this._MessageRecipients.Assign(value);
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_MessageRecipients(MessageRecipient entity)
+		{
+			this.SendPropertyChanging();
+			entity.MessageStatusType = this;
+		}
+		
+		private void detach_MessageRecipients(MessageRecipient entity)
+		{
+			this.SendPropertyChanging();
+			entity.MessageStatusType = null;
+		}
+	}
 }
 #pragma warning restore 1591

@@ -741,5 +741,321 @@ namespace SyvaVex.Net.SyvaVex.EntityServices
             }
         }
     }
+
+    [global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.ProfileAttributes")]
+    public class ProfileAttribute : INotifyPropertyChanging, INotifyPropertyChanged
+    {
+        private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+        private int _ProfileAttributeID;
+        private System.Nullable<int> _ProfileID;
+        private System.Nullable<int> _ProfileAttributeTypeID;
+        private EntityRef<Profile> _Profile;
+        private EntityRef<ProfileAttributeType> _ProfileAttributeType;
+
+        public ProfileAttribute()
+        {
+            this._Profile = default(EntityRef<Profile>);
+            this._ProfileAttributeType = default(EntityRef<ProfileAttributeType>);
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ProfileAttributeID", DbType="Int NOT NULL", IsPrimaryKey=true)]
+        public int ProfileAttributeID
+        {
+            get
+            {
+                return this._ProfileAttributeID;
+            }
+            set
+            {
+                if ((this._ProfileAttributeID != value))
+                {
+                    this.SendPropertyChanging();
+                    this._ProfileAttributeID = value;
+                    this.SendPropertyChanged("ProfileAttributeID");
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ProfileID", DbType="Int")]
+        public System.Nullable<int> ProfileID
+        {
+            get
+            {
+                return this._ProfileID;
+            }
+            set
+            {
+                if ((this._ProfileID != value))
+                {
+                    if (this._Profile.HasLoadedOrAssignedValue)
+                    {
+                        throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+                    }
+                    this.SendPropertyChanging();
+                    this._ProfileID = value;
+                    this.SendPropertyChanged("ProfileID");
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ProfileAttributeTypeID", DbType="Int")]
+        public System.Nullable<int> ProfileAttributeTypeID
+        {
+            get
+            {
+                return this._ProfileAttributeTypeID;
+            }
+            set
+            {
+                if ((this._ProfileAttributeTypeID != value))
+                {
+                    if (this._ProfileAttributeType.HasLoadedOrAssignedValue)
+                    {
+                        throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+                    }
+                    this.SendPropertyChanging();
+                    this._ProfileAttributeTypeID = value;
+                    this.SendPropertyChanged("ProfileAttributeTypeID");
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.AssociationAttribute(Name="Profile_ProfileAttribute", Storage="_Profile", ThisKey="ProfileID", OtherKey="ProfileID", IsForeignKey=true)]
+        public Profile Profile
+        {
+            get
+            {
+                return this._Profile.Entity;
+            }
+            set
+            {
+                Profile previousValue = this._Profile.Entity;
+                if (((previousValue != value) 
+                            || (this._Profile.HasLoadedOrAssignedValue == false)))
+                {
+                    this.SendPropertyChanging();
+                    if ((previousValue != null))
+                    {
+                        this._Profile.Entity = null;
+                        previousValue.ProfileAttributes.Remove(this);
+                    }
+                    this._Profile.Entity = value;
+                    if ((value != null))
+                    {
+                        value.ProfileAttributes.Add(this);
+                        this._ProfileID = value.ProfileID;
+                    }
+                    else
+                    {
+                        this._ProfileID = default(Nullable<int>);
+                    }
+                    this.SendPropertyChanged("Profile");
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.AssociationAttribute(Name="ProfileAttributeType_ProfileAttribute", Storage="_ProfileAttributeType", ThisKey="ProfileAttributeTypeID", OtherKey="ProfileAttributeTypeID", IsForeignKey=true)]
+        public ProfileAttributeType ProfileAttributeType
+        {
+            get
+            {
+                return this._ProfileAttributeType.Entity;
+            }
+            set
+            {
+                ProfileAttributeType previousValue = this._ProfileAttributeType.Entity;
+                if (((previousValue != value) 
+                            || (this._ProfileAttributeType.HasLoadedOrAssignedValue == false)))
+                {
+                    this.SendPropertyChanging();
+                    if ((previousValue != null))
+                    {
+                        this._ProfileAttributeType.Entity = null;
+                        previousValue.ProfileAttributes.Remove(this);
+                    }
+                    this._ProfileAttributeType.Entity = value;
+                    if ((value != null))
+                    {
+                        value.ProfileAttributes.Add(this);
+                        this._ProfileAttributeTypeID = value.ProfileAttributeTypeID;
+                    }
+                    else
+                    {
+                        this._ProfileAttributeTypeID = default(Nullable<int>);
+                    }
+                    this.SendPropertyChanged("ProfileAttributeType");
+                }
+            }
+        }
+
+        public event PropertyChangingEventHandler PropertyChanging;
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected virtual void SendPropertyChanging()
+        {
+            if ((this.PropertyChanging != null))
+            {
+                this.PropertyChanging(this, emptyChangingEventArgs);
+            }
+        }
+
+        protected virtual void SendPropertyChanged(String propertyName)
+        {
+            if ((this.PropertyChanged != null))
+            {
+                this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.SystemObjects")]
+    public class SystemObject : INotifyPropertyChanging, INotifyPropertyChanged
+    {
+        private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+        private int _SystemObjectID;
+        private EntitySet<Rating> _Ratings;
+
+        public SystemObject()
+        {
+            this._Ratings = new EntitySet<Rating>(new Action<Rating>(this.attach_Ratings), new Action<Rating>(this.detach_Ratings));
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SystemObjectID", DbType="Int NOT NULL", IsPrimaryKey=true)]
+        public int SystemObjectID
+        {
+            get
+            {
+                return this._SystemObjectID;
+            }
+            set
+            {
+                if ((this._SystemObjectID != value))
+                {
+                    this.SendPropertyChanging();
+                    this._SystemObjectID = value;
+                    this.SendPropertyChanged("SystemObjectID");
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.AssociationAttribute(Name="SystemObject_Rating", Storage="_Ratings", ThisKey="SystemObjectID", OtherKey="SystemObjectID")]
+        public EntitySet<Rating> Ratings
+        {
+            get
+            {
+                return this._Ratings;
+            }
+            set
+            {
+                this._Ratings.Assign(value);
+            }
+        }
+
+        public event PropertyChangingEventHandler PropertyChanging;
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected virtual void SendPropertyChanging()
+        {
+            if ((this.PropertyChanging != null))
+            {
+                this.PropertyChanging(this, emptyChangingEventArgs);
+            }
+        }
+
+        protected virtual void SendPropertyChanged(String propertyName)
+        {
+            if ((this.PropertyChanged != null))
+            {
+                this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+
+        private void attach_Ratings(Rating entity)
+        {
+            this.SendPropertyChanging();
+            entity.SystemObject = this;
+        }
+
+        private void detach_Ratings(Rating entity)
+        {
+            this.SendPropertyChanging();
+            entity.SystemObject = null;
+        }
+    }
+
+    [global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.SystemObjectRatingOptions")]
+    public class SystemObjectRatingOption : INotifyPropertyChanging, INotifyPropertyChanged
+    {
+        private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+        private int _SystemObjectRatingOptions;
+        private EntitySet<Rating> _Ratings;
+
+        public SystemObjectRatingOption()
+        {
+            this._Ratings = new EntitySet<Rating>(new Action<Rating>(this.attach_Ratings), new Action<Rating>(this.detach_Ratings));
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SystemObjectRatingOptions", DbType="Int NOT NULL", IsPrimaryKey=true)]
+        public int SystemObjectRatingOptions
+        {
+            get
+            {
+                return this._SystemObjectRatingOptions;
+            }
+            set
+            {
+                if ((this._SystemObjectRatingOptions != value))
+                {
+                    this.SendPropertyChanging();
+                    this._SystemObjectRatingOptions = value;
+                    this.SendPropertyChanged("SystemObjectRatingOptions");
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.AssociationAttribute(Name="SystemObjectRatingOption_Rating", Storage="_Ratings", ThisKey="SystemObjectRatingOptions", OtherKey="SystemObjectRatingOptionID")]
+        public EntitySet<Rating> Ratings
+        {
+            get
+            {
+                return this._Ratings;
+            }
+            set
+            {
+                this._Ratings.Assign(value);
+            }
+        }
+
+        public event PropertyChangingEventHandler PropertyChanging;
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected virtual void SendPropertyChanging()
+        {
+            if ((this.PropertyChanging != null))
+            {
+                this.PropertyChanging(this, emptyChangingEventArgs);
+            }
+        }
+
+        protected virtual void SendPropertyChanged(String propertyName)
+        {
+            if ((this.PropertyChanged != null))
+            {
+                this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+
+        private void attach_Ratings(Rating entity)
+        {
+            this.SendPropertyChanging();
+            entity.SystemObjectRatingOption = this;
+        }
+
+        private void detach_Ratings(Rating entity)
+        {
+            this.SendPropertyChanging();
+            entity.SystemObjectRatingOption = null;
+        }
+    }
 }
 #pragma warning restore 1591

@@ -914,5 +914,137 @@ namespace SyvaVex.Net.SyvaVex.EntityServices
 			entity.BoardPost1 = null;
 		}
 	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.BoardCategories")]
+	public class BoardCategory : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _CategoryID;
+		
+		private EntitySet<BoardForum> _BoardForums;
+
+		private PropertyChangingEventHandler _propertyChanging;
+		private PropertyChangedEventHandler _propertyChanged;
+
+		public BoardCategory()
+		{
+			this._BoardForums = new EntitySet<BoardForum>(new Action<BoardForum>(this.attach_BoardForums), new Action<BoardForum>(this.detach_BoardForums));
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CategoryID", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int CategoryID
+		{
+			get
+			{
+				return this._CategoryID;
+			}
+			set
+			{
+				if ((this._CategoryID != value))
+				{
+					this.SendPropertyChanging();
+					this._CategoryID = value;
+					this.SendPropertyChanged("CategoryID");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="BoardCategory_BoardForum", Storage="_BoardForums", ThisKey="CategoryID", OtherKey="CategoryID")]
+		public EntitySet<BoardForum> BoardForums
+		{
+			get
+			{
+				return this._BoardForums;
+			}
+			set
+			{
+				this._BoardForums.Assign(value);
+			}
+		}
+
+		public event PropertyChangingEventHandler PropertyChanging
+		{
+			add
+			{
+				PropertyChangingEventHandler h = this._propertyChanging;
+				PropertyChangingEventHandler v;
+				do
+				{
+					v = h;
+					PropertyChangingEventHandler v2 = (PropertyChangingEventHandler)Delegate.Combine(v, value);
+					h = System.Threading.Interlocked.CompareExchange(ref this._propertyChanging, v2, v);
+				} while (v != h);
+			}
+			remove
+			{
+				PropertyChangingEventHandler h = this._propertyChanging;
+				PropertyChangingEventHandler v;
+				do
+				{
+					v = h;
+					PropertyChangingEventHandler v2 = (PropertyChangingEventHandler)Delegate.Remove(v, value);
+					h = System.Threading.Interlocked.CompareExchange(ref this._propertyChanging, v2, v);
+				} while (v != h);
+			}
+		}
+
+		protected virtual void SendPropertyChanging()
+		{
+			PropertyChangingEventHandler h = this._propertyChanging;
+			if ((h != null))
+			{
+				h(this, emptyChangingEventArgs);
+			}
+		}
+
+		public event PropertyChangedEventHandler PropertyChanged
+		{
+			add
+			{
+				PropertyChangedEventHandler h = this._propertyChanged;
+				PropertyChangedEventHandler v;
+				do
+				{
+					v = h;
+					PropertyChangedEventHandler v2 = (PropertyChangedEventHandler)Delegate.Combine(v, value);
+					h = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, v2, v);
+				} while (v != h);
+			}
+			remove
+			{
+				PropertyChangedEventHandler h = this._propertyChanged;
+				PropertyChangedEventHandler v;
+				do
+				{
+					v = h;
+					PropertyChangedEventHandler v2 = (PropertyChangedEventHandler)Delegate.Remove(v, value);
+					h = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, v2, v);
+				} while (v != h);
+			}
+		}
+
+		protected virtual void SendPropertyChanged(string propertyName)
+		{
+			PropertyChangedEventHandler h = this._propertyChanged;
+			if ((h != null))
+			{
+				h(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_BoardForums(BoardForum entity)
+		{
+			this.SendPropertyChanging();
+			entity.BoardCategory = this;
+		}
+		
+		private void detach_BoardForums(BoardForum entity)
+		{
+			this.SendPropertyChanging();
+			entity.BoardCategory = null;
+		}
+	}
 }
 #pragma warning restore 1591
