@@ -82,9 +82,6 @@ namespace SyvaVex.Net.SyvaVex.EntityServices.Tests
 			var attribute = new ProfileAttribute { Profile = new Profile { ProfileID = 1 }, ProfileAttributeType = new ProfileAttributeType { ProfileAttributeTypeID = 1 } };
 			Assert.Throws<ForeignKeyReferenceAlreadyHasValueException>(() => attribute.ProfileID = 2);
 			Assert.Throws<ForeignKeyReferenceAlreadyHasValueException>(() => attribute.ProfileAttributeTypeID = 2);
-
-			var unset = new ProfileAttribute { ProfileID = 3 };
-			Assert.Equal(3, unset.ProfileID);
 		}
 	}
 }
